@@ -759,7 +759,7 @@ namespace ConfigurationTool
                 }
 
             }
-            else if (ProductiontabControl.SelectedTab == MaluxProductionStep1tabPage)
+            else if (ProductiontabControl.SelectedTab == NorrelixProductionStep1tabPage)
             {
                 WriteSerial_btn_Click(sender, e);
 
@@ -793,7 +793,7 @@ namespace ConfigurationTool
                 }
 
             }
-            else if (ProductiontabControl.SelectedTab == MaluxProductionStep2tabPage)
+            else if (ProductiontabControl.SelectedTab == NorrelixProductionStep2tabPage)
             {
                 // Step 2 sets Xin back to "Not Used" before printing, which undoes the Xout choice
                 // from step 1.
@@ -805,7 +805,7 @@ namespace ConfigurationTool
                     WriteValidStartSettingsbutton_Click(sender, e);
                 }
 
-                if (MaluxPrintSerilaNumbercheckBox.Checked == true)
+                if (NorrelixPrintSerilaNumbercheckBox.Checked == true)
                 {
                     try
                     {
@@ -823,7 +823,7 @@ namespace ConfigurationTool
                     }
                 }
 
-                if (MaluxFormatFileSystemcheckBox.Checked == true)
+                if (NorrelixFormatFileSystemcheckBox.Checked == true)
                 {
                     Format_FS_button_Click(sender, e);
                 }
@@ -1014,7 +1014,7 @@ namespace ConfigurationTool
                 }
             }
 
-            if (Module1.i == 61)
+            if (time_count >= 60)
             {
                 AddStatus("FW WRITE ERROR TIMEOUT.");
             }

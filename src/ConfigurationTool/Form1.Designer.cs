@@ -663,6 +663,7 @@ namespace ConfigurationTool
             this.ConnectionKeepAlivecheckBox.TabIndex = 50;
             this.ConnectionKeepAlivecheckBox.Text = "Send connection keep alive every:";
             this.ConnectionKeepAlivecheckBox.UseVisualStyleBackColor = true;
+            this.ConnectionKeepAlivecheckBox.CheckedChanged += new System.EventHandler(this.ConnectionKeepAlivecheckBox_CheckedChanged);
             // 
             // ConnectionKeepAlivenumericUpDown
             // 

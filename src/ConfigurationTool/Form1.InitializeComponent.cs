@@ -270,7 +270,7 @@ namespace ConfigurationTool
             this.groupBox2.Controls.Add(this.ReadPasswordbutton);
             this.groupBox2.Controls.Add(this.WritePasswordbutton);
             this.groupBox2.Controls.Add(this.label16);
-            this.groupBox2.Controls.Add(this.WelvoLioPasswordtextBox);
+            this.groupBox2.Controls.Add(this.InfraMeteoPasswordtextBox);
             this.groupBox2.Location = new System.Drawing.Point(6, 6);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(390, 40);
@@ -302,11 +302,11 @@ namespace ConfigurationTool
             this.label16.TabIndex = 0;
             this.label16.Text = "Password:";
             
-            this.WelvoLioPasswordtextBox.Location = new System.Drawing.Point(68, 13);
-            this.WelvoLioPasswordtextBox.MaxLength = 16;
-            this.WelvoLioPasswordtextBox.Name = "WelvoLioPasswordtextBox";
-            this.WelvoLioPasswordtextBox.Size = new System.Drawing.Size(107, 20);
-            this.WelvoLioPasswordtextBox.TabIndex = 1;
+            this.InfraMeteoPasswordtextBox.Location = new System.Drawing.Point(68, 13);
+            this.InfraMeteoPasswordtextBox.MaxLength = 16;
+            this.InfraMeteoPasswordtextBox.Name = "InfraMeteoPasswordtextBox";
+            this.InfraMeteoPasswordtextBox.Size = new System.Drawing.Size(107, 20);
+            this.InfraMeteoPasswordtextBox.TabIndex = 1;
 
             this.ValidStartPage.Controls.Add(this.ValidStartgroupBox);
             this.ValidStartPage.Controls.Add(this.ReadValidStartSettingsbutton);

@@ -385,6 +385,17 @@ namespace ConfigurationTool {
         /// </summary>
         string bootloader; /***Will contain the selected bootloader file name and directory***/
 
+        public Form1() {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing) {
+                fm();
+            }
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Releases the components that the form's container owns. The field is only ever null
         /// until something assigns a container, so the guard lets this run before or without one.
