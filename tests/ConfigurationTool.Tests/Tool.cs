@@ -47,7 +47,7 @@ namespace ConfigurationTool.Tests
         public T Show<T>(string field) where T : Control
         {
             T control = Get<T>(field);
-            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+            for (Control parent = control; parent != null; parent = parent.Parent)
             {
                 TabPage page = parent as TabPage;
                 if (page != null)
