@@ -169,6 +169,7 @@ def main():
     def stop(signum, frame):
         socat.terminate()
         socat.wait()
+        os.rmdir(os.path.dirname(own_end))
         sys.exit(0)
     signal.signal(signal.SIGTERM, stop)
     signal.signal(signal.SIGINT, stop)

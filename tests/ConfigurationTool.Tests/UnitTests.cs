@@ -6,8 +6,18 @@ using Xunit;
 
 namespace ConfigurationTool.Tests
 {
-    public class UnitTests
+    public class UnitTests : IDisposable
     {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "firmware-" + Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            if (Directory.Exists(folder))
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
         [Fact]
         public void ConnectWithAUnitEnablesItsControlsAndReadsItsSettings()
         {
@@ -87,10 +97,10 @@ namespace ConfigurationTool.Tests
         /// <summary>
         /// A firmware image whose CRC-32 is the standard check value, and its .crc file.
         /// </summary>
-        private static string Firmware(string crc)
+        private string Firmware(string crc)
         {
-            string folder = Path.Combine(Path.GetTempPath(), "firmware-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
+            File.Delete(Path.Combine(folder, "fw.crc"));
             File.WriteAllText(Path.Combine(folder, "fw.bin"), "123456789");
             if (crc != null)
             {
