@@ -61,11 +61,13 @@ namespace ConfigurationTool.Tests
                 Assert.Equal(new[] { "RDU000100\t8940011234567890123" }, File.ReadAllLines("GPRS2 RDU and ICCID list.txt"));
             }
 
-            for (int wait = 0; wait < 30 && !Directory.EnumerateFiles(labels, "*.pdf").Any(pdf => File.GetLastWriteTime(pdf) > start); wait++)
+            Func<bool> printed = () => Directory.Exists(labels)
+                && Directory.EnumerateFiles(labels, "*.pdf").Any(pdf => File.GetLastWriteTime(pdf) > start);
+            for (int wait = 0; wait < 30 && !printed(); wait++)
             {
                 Thread.Sleep(1000);
             }
-            Assert.Contains(Directory.GetFiles(labels, "*.pdf"), pdf => File.GetLastWriteTime(pdf) > start);
+            Assert.True(printed(), "No label in " + labels);
         }
 
         [Theory]
