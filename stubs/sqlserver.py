@@ -4,7 +4,7 @@
 Listens on localhost and answers what the tool's System.Data.SqlClient sends: PRELOGIN (no
 encryption), LOGIN7 (any user is let in), then the tool's query as an RPC (sp_executesql) whose
 last parameter is a part of an ICCID. The answer is one INT: how many lines of the list file (one
-production SIM's ICCID a line) hold that part, as the tool's LIKE '%' + @ICCID + '%' asks.
+production SIM's ICCID a line, # for a comment) hold that part, as the tool's LIKE '%' + @ICCID + '%' asks.
 """
 import argparse
 import socketserver
@@ -123,7 +123,7 @@ class Handler(socketserver.BaseRequestHandler):
             elif kind == RPC:
                 part = rpc_parameters(data)[-1]
                 with open(self.server.sims, encoding='utf-8') as f:
-                    count = sum(1 for line in f if line.strip() and part in line.strip())
+                    count = sum(1 for line in f if not line.startswith('#') and part in line.strip())
                 self.request.sendall(packet(count_reply(count)))
             else:
                 self.request.sendall(packet(done(0xFD, 0, 0, 0)))
