@@ -296,6 +296,11 @@ namespace ConfigurationTool
             }
         }
 
+        private static string MessageName(int slot)
+        {
+            return slot == 11 ? "Priority message" : "Message " + slot;
+        }
+
         /// <summary>
         /// Reads message slot 1 to 10, or 11 for the priority message. The text is the last value,
         /// so a comma in it stays part of the text.
@@ -312,14 +317,14 @@ namespace ConfigurationTool
             from.Value = ConvertFromUnixTimestamp(answer[2]);
             to.Value = ConvertFromUnixTimestamp(answer[3]);
             text.Text = string.Join(",", answer, 4, answer.Length - 4);
-            AddStatus((slot == 11 ? "Priority message" : "Message " + slot) + " read.");
+            AddStatus(MessageName(slot) + " read.");
         }
 
         private void WriteMessage(int slot, CheckBox enable, DateTimePicker from, DateTimePicker to, TextBox text)
         {
             if (SendCommand(36, slot, enable.Checked, ConvertToUnixTimestamp(from.Value), ConvertToUnixTimestamp(to.Value), text.Text) != null)
             {
-                AddStatus((slot == 11 ? "Priority message" : "Message " + slot) + " written.");
+                AddStatus(MessageName(slot) + " written.");
             }
         }
     }

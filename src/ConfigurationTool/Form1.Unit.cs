@@ -17,7 +17,9 @@ namespace ConfigurationTool
         /// </summary>
         private string[] SendCommand(int command, params object[] values)
         {
-            string request = command.ToString(CultureInfo.InvariantCulture);
+            string id = command.ToString(CultureInfo.InvariantCulture);
+            string portName = ConfigurationManager.AppSettings["PortName"];
+            string request = id;
             foreach (object value in values)
             {
                 request += "," + (value is bool ? ((bool)value ? "1" : "0") : Convert.ToString(value, CultureInfo.InvariantCulture));
@@ -27,7 +29,7 @@ namespace ConfigurationTool
             Module1.bo = 0;
             try
             {
-                using (SerialPort port = new SerialPort(ConfigurationManager.AppSettings["PortName"], 115200, Parity.None, 8, StopBits.One))
+                using (SerialPort port = new SerialPort(portName, 115200, Parity.None, 8, StopBits.One))
                 {
                     port.NewLine = "\r\n";
                     port.ReadTimeout = 1000;
@@ -43,13 +45,13 @@ namespace ConfigurationTool
             }
             catch (Exception ex)
             {
-                AddStatus("ERROR: Port " + ConfigurationManager.AppSettings["PortName"] + ": " + ex.Message);
+                AddStatus("ERROR: Port " + portName + ": " + ex.Message);
                 return null;
             }
 
             Module1.bo = answer.Length;
             string[] parts = answer.Split(',');
-            if (parts[0] != command.ToString(CultureInfo.InvariantCulture))
+            if (parts[0] != id)
             {
                 AddStatus("ERROR: Unexpected answer: " + answer);
                 return null;
