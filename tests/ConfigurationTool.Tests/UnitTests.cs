@@ -126,6 +126,21 @@ namespace ConfigurationTool.Tests
         }
 
         [Fact]
+        public void WriteFWToAnotherFolderReportsATimeout()
+        {
+            using (new Unit("--type 1 --version 7"))
+            using (Tool tool = new Tool())
+            {
+                tool.Set("firmware", Firmware("CBF43926"));
+                tool.Set("TerminalDrive", folder + Path.DirectorySeparatorChar);
+                tool.Click("Write_FW_button");
+
+                Assert.Equal(new[] { "Waiting for FW Update: 59", "FW WRITE ERROR TIMEOUT." }, tool.Status.Skip(tool.Status.Length - 2));
+                Assert.Equal("1,1,7,Type 1 FW 7", Unit.Ask("1"));
+            }
+        }
+
+        [Fact]
         public void WriteFWRefusesAnImageWithAWrongCRCOrNone()
         {
             using (Unit unit = new Unit())
