@@ -305,7 +305,7 @@ namespace ConfigurationTool
 			this.folderBrowserDialog1.RootFolder = System.Environment.SpecialFolder.MyComputer;
 			this.folderBrowserDialog1.ShowNewFolderButton = false;
 			this.openFileDialog1.FileName = "openFileDialog1";
-			this.openFileDialog1.Filter = "\"Firmware file|*.bin|All files|*.*\"";
+			this.openFileDialog1.Filter = "Firmware file|*.bin|All files|*.*";
 			this.openFileDialog1.Title = "Select new firmware file";
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
