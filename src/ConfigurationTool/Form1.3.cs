@@ -89,8 +89,9 @@ namespace ConfigurationTool
 
         private void FrontDownloadOption_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Option index 1 is the only choice that takes no day count.
-            if (FrontDownloadOption.SelectedIndex == 1)
+            // Option index 1 is the only choice that takes no day count. The days are also off
+            // while the option box is.
+            if (FrontDownloadOption.SelectedIndex == 1 || FrontDownloadOption.Enabled == false)
             {
                 FrontDownloadDays.Enabled = false;
             }
