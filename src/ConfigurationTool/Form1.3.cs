@@ -682,6 +682,10 @@ namespace ConfigurationTool
             ev.Graphics.DrawString(line, iccidFont, Brushes.Black, 5, y, new StringFormat());
             float lineHeight = iccidFont.GetHeight(ev.Graphics);
 
+            printFont.Dispose();
+            barcodeFont.Dispose();
+            serialFont.Dispose();
+            iccidFont.Dispose();
             ev.HasMorePages = false;
         }
 
