@@ -369,7 +369,7 @@ namespace ConfigurationTool {
         private Button UpdateBootloaderbutton;
         /// <summary>
         /// Holds the form's disposable components. It stays null until something assigns it, which
-        /// is why fm checks it before disposing.
+        /// is why DisposeComponents checks it before disposing.
         /// </summary>
         private IContainer components;
 
@@ -391,7 +391,7 @@ namespace ConfigurationTool {
 
         protected override void Dispose(bool disposing) {
             if (disposing) {
-                fm();
+                DisposeComponents();
             }
             base.Dispose(disposing);
         }
@@ -400,12 +400,9 @@ namespace ConfigurationTool {
         /// Releases the components that the form's container owns. The field is only ever null
         /// until something assigns a container, so the guard lets this run before or without one.
         /// </summary>
-        private void fm() {
-            // The field is copied into a local first, so the null test and the Dispose call both
-            // act on the same reference.
-            IContainer container = components;
-            if (container != null) {
-                container.Dispose();
+        private void DisposeComponents() {
+            if (components != null) {
+                components.Dispose();
             }
         }
     }
