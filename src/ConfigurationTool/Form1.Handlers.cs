@@ -156,7 +156,7 @@ namespace ConfigurationTool
             {
                 // The front-connector remote download option is enabled only when the version is
                 // 20 or higher. It is always disabled when the box is unchecked.
-                if (Module1.version >= 20)
+                if (ConnectedUnit.version >= 20)
                 {
                     RemoteDownloadOverFrontConnector.Enabled = true;
                 }
@@ -622,15 +622,15 @@ namespace ConfigurationTool
 
             linesPerPage = ev.MarginBounds.Height / printFont.GetHeight(ev.Graphics);
 
-            if (Module1.type == (int)module.GPRS2)
+            if (ConnectedUnit.type == (int)module.GPRS2)
             {
                 type = "TachoSafe RDU GPRS 2";
             }
-            else if (Module1.type == (int)module.Malux2Pro)
+            else if (ConnectedUnit.type == (int)module.Malux2Pro)
             {
                 type = "Malux Valid Start";
             }
-            else if (Module1.type == (int)module.TachosafeRDU4G)
+            else if (ConnectedUnit.type == (int)module.TachosafeRDU4G)
             {
                 type = "TachoSafe RDU 4G";
             }
@@ -658,7 +658,7 @@ namespace ConfigurationTool
             y = serialFont.GetHeight(ev.Graphics) + y + 5;
 
             Font iccidFont = new Font("Arial", 8);
-            if (Module1.type == (int)module.Malux2Pro)
+            if (ConnectedUnit.type == (int)module.Malux2Pro)
             {
                 // Malux labels print no SIM data, only the name and today's date.
                 line = "Northwind Devices            " + DateTime.Now.ToString("yyyy-MM-dd");
@@ -839,11 +839,11 @@ namespace ConfigurationTool
             // goes to the "NO type" list.
             if (ProductionWriteSerialcheckBox.Checked == true)
             {
-                if (Module1.type == (int)module.GPRS2)
+                if (ConnectedUnit.type == (int)module.GPRS2)
                 {
                     file = "GPRS2 RDU list.txt";
                 }
-                else if (Module1.type == (int)module.Malux2Pro)
+                else if (ConnectedUnit.type == (int)module.Malux2Pro)
                 {
                     file = "Malux list.txt";
                 }
@@ -957,8 +957,8 @@ namespace ConfigurationTool
 
             // Captured after the version read above, so these hold what the running firmware
             // reported before the restart.
-            uint old_version = Module1.version;
-            uint old_type = Module1.type;
+            uint old_version = ConnectedUnit.version;
+            uint old_type = ConnectedUnit.type;
 
             uint checkSameVersion = 0;
 
@@ -974,20 +974,21 @@ namespace ConfigurationTool
                 if ((time_count % 10) == 0)
                 {
                     ReadVersion_Click(null, null);
-                    if (Module1.type == (int)module.No)
+                    if (ConnectedUnit.type == (int)module.No)
                     {
-                        if (Module1.version == 0)
+                        if (ConnectedUnit.version == 0)
                         {
-                            if (Module1.bo == 0)
+                            if (ConnectedUnit.answerLength == 0)
                             {
                                 AddStatus("Device disconnected.");
                                 break;
                             }
-                            Module1.bo = 0;
+                            ConnectedUnit.answerLength = 0;
                             // The decrement cancels the increment below, so the next second is
                             // again a multiple of 10 and the version is read once more. The first
-                            // empty answer only clears Module1.bo and retries. A second empty
-                            // answer in a row, with bo still 0, ends the wait as a disconnect.
+                            // empty answer only clears ConnectedUnit.answerLength and retries. A
+                            // second empty answer in a row, with the length still 0, ends the wait
+                            // as a disconnect.
                             time_count--;
                         }
                         else if (old_type != (int)module.No)
@@ -997,7 +998,7 @@ namespace ConfigurationTool
                             checkSameVersion = 1;
                         }
                     }
-                    else if (old_version != Module1.version || string.Compare(last_read, StatusWindow.Items[StatusWindow.Items.Count - 1].ToString()) != 0)
+                    else if (old_version != ConnectedUnit.version || string.Compare(last_read, StatusWindow.Items[StatusWindow.Items.Count - 1].ToString()) != 0)
                     {
                         AddStatus("FW Changed.");
                         break;
@@ -1005,7 +1006,7 @@ namespace ConfigurationTool
 
                     // Reached only after checkSameVersion is set. An unchanged version then means
                     // the write failed or the same firmware was loaded again.
-                    if (checkSameVersion != 0 && Module1.version == old_version)
+                    if (checkSameVersion != 0 && ConnectedUnit.version == old_version)
                     {
                         AddStatus("FW WRITE ERROR OR SAME FW WRITTEN!");
                         break;

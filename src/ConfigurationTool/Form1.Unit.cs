@@ -13,7 +13,8 @@ namespace ConfigurationTool
         /// Sends one request line to the unit and reads its answer line. The request is the command
         /// id, then ",value" for each value (a bool goes as 1 or 0). Returns the values of the
         /// answer after its id, or null when the port can't be opened or no answer came; both are
-        /// reported in the status window. Module1.bo is set to the length of the answer.
+        /// reported in the status window. ConnectedUnit.answerLength is set to the length of the
+        /// answer.
         /// </summary>
         private string[] SendCommand(int command, params object[] values)
         {
@@ -26,7 +27,7 @@ namespace ConfigurationTool
             }
 
             string answer;
-            Module1.bo = 0;
+            ConnectedUnit.answerLength = 0;
             try
             {
                 using (SerialPort port = new SerialPort(portName, 115200, Parity.None, 8, StopBits.One))
@@ -49,7 +50,7 @@ namespace ConfigurationTool
                 return null;
             }
 
-            Module1.bo = answer.Length;
+            ConnectedUnit.answerLength = answer.Length;
             string[] parts = answer.Split(',');
             if (parts[0] != id)
             {
@@ -88,20 +89,20 @@ namespace ConfigurationTool
             string[] answer = SendCommand(1);
             if (answer == null)
             {
-                Module1.type = (uint)module.No;
-                Module1.version = 0;
+                ConnectedUnit.type = (uint)module.No;
+                ConnectedUnit.version = 0;
                 return;
             }
 
-            Module1.type = uint.Parse(answer[0], CultureInfo.InvariantCulture);
-            Module1.version = uint.Parse(answer[1], CultureInfo.InvariantCulture);
+            ConnectedUnit.type = uint.Parse(answer[0], CultureInfo.InvariantCulture);
+            ConnectedUnit.version = uint.Parse(answer[1], CultureInfo.InvariantCulture);
             AddStatus("Version: " + string.Join(",", answer, 2, answer.Length - 2));
         }
 
         private void ConnectWriteSettings_btn_Click(object sender, EventArgs e)
         {
             ReadVersion_Click(sender, e);
-            if (Module1.type == (int)module.No)
+            if (ConnectedUnit.type == (int)module.No)
             {
                 AddStatus("No device connected.");
                 SettingstabControl.SelectedTab = ConnectDevicetabPage;
@@ -125,7 +126,7 @@ namespace ConfigurationTool
             ConnectionKeepAlivecheckBox_CheckedChanged(sender, e);
             FrontDownloadcheckBox_CheckedChanged(sender, e);
 
-            if (Module1.type == (int)module.InfraMeteo)
+            if (ConnectedUnit.type == (int)module.InfraMeteo)
             {
                 InfraMeteoDisplay();
             }

@@ -3,7 +3,7 @@ namespace ConfigurationTool
     /// <summary>
     /// What the last version read learned about the connected unit.
     /// </summary>
-    static class Module1
+    static class ConnectedUnit
     {
         /// <summary>
         /// The firmware version of the unit; 0 for a bootloader or when no unit answered.
@@ -16,7 +16,7 @@ namespace ConfigurationTool
         /// <summary>
         /// The length of the unit's last answer, 0 when none came.
         /// </summary>
-        public static int bo;
+        public static int answerLength;
     }
 
     /// <summary>
