@@ -33,22 +33,19 @@ namespace ConfigurationTool
             SettingstabControl.Controls.Add(DebugtabPage);
             SettingstabControl.Controls.Add(CommandstabPage);
 
-            EventArgs e = null;
-            object o = null;
-
             // Each handler reads only its own checkbox, so null arguments are enough to sync the
             // date and text controls with the current Checked state.
-            Message1EnablecheckBox_CheckedChanged(o, e);
-            Message2EnablecheckBox_CheckedChanged(o, e);
-            Message3EnablecheckBox_CheckedChanged(o, e);
-            Message4EnablecheckBox_CheckedChanged(o, e);
-            Message5EnablecheckBox_CheckedChanged(o, e);
-            Message6EnablecheckBox_CheckedChanged(o, e);
-            Message7EnablecheckBox_CheckedChanged(o, e);
-            Message8EnablecheckBox_CheckedChanged(o, e);
-            Message9EnablecheckBox_CheckedChanged(o, e);
-            Message10EnablecheckBox_CheckedChanged(o, e);
-            PriorityMessageEnablecheckBox_CheckedChanged(o, e);
+            Message1EnablecheckBox_CheckedChanged(null, null);
+            Message2EnablecheckBox_CheckedChanged(null, null);
+            Message3EnablecheckBox_CheckedChanged(null, null);
+            Message4EnablecheckBox_CheckedChanged(null, null);
+            Message5EnablecheckBox_CheckedChanged(null, null);
+            Message6EnablecheckBox_CheckedChanged(null, null);
+            Message7EnablecheckBox_CheckedChanged(null, null);
+            Message8EnablecheckBox_CheckedChanged(null, null);
+            Message9EnablecheckBox_CheckedChanged(null, null);
+            Message10EnablecheckBox_CheckedChanged(null, null);
+            PriorityMessageEnablecheckBox_CheckedChanged(null, null);
 
             PINtextBox.Enabled = true;
             APNtextBox.Enabled = true;
@@ -578,13 +575,8 @@ namespace ConfigurationTool
 
         private void WriteParametersbutton_Click(object sender, EventArgs e)
         {
-            decimal value;
-
-            value = P1numericUpDown.Value;
-            WriteLongParameter(30, value, "P1");
-
-            value = P2numericUpDown.Value;
-            WriteLongParameter(32, value, "P2");
+            WriteLongParameter(30, P1numericUpDown.Value, "P1");
+            WriteLongParameter(32, P2numericUpDown.Value, "P2");
         }
 
         private void ReadMeasurementbutton_Click(object sender, EventArgs e)
@@ -595,10 +587,7 @@ namespace ConfigurationTool
 
         private void WriteMeasurementbutton_Click(object sender, EventArgs e)
         {
-            decimal value;
-
-            value = P3numericUpDown.Value;
-            WriteLongParameter(34, value, "P3");
+            WriteLongParameter(34, P3numericUpDown.Value, "P3");
 
             WriteStringParameter(48, MeasurementtextBox.Text, "Measurement phone number");
         }
@@ -608,7 +597,7 @@ namespace ConfigurationTool
             Clipboard.SetDataObject(ProductionSerialNumbertextBox.Text + "\n", true);
         }
 
-        private void pd_PrintPage_50X25(object __unnamed000, PrintPageEventArgs ev)
+        private void pd_PrintPage_50X25(object sender, PrintPageEventArgs ev)
         {
             float linesPerPage = 0;
             float x = 0;
