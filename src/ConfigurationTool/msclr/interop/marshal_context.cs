@@ -2,7 +2,6 @@ namespace msclr.interop
 {
     using System;
     using System.Collections.Generic;
-    using System.Runtime.InteropServices;
 
     internal class context_node_base
     {
@@ -13,7 +12,7 @@ namespace msclr.interop
     {
         internal readonly LinkedList<object> _clean_up_list = new LinkedList<object>();
 
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected virtual void Dispose(bool disposing)
         {
             // A false flag releases nothing.
             if (disposing)
@@ -26,7 +25,6 @@ namespace msclr.interop
         {
             Dispose(true);
             GC.SuppressFinalize(this);
-            GC.KeepAlive(this);
         }
 
         private void CleanUp()
@@ -48,7 +46,6 @@ namespace msclr.interop
                 }
                 while (enumerator.MoveNext());
             }
-            GC.KeepAlive(this);
         }
     }
 }
