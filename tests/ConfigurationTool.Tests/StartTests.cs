@@ -7,7 +7,7 @@ namespace ConfigurationTool.Tests
     public class StartTests
     {
         [Fact]
-        public void TheWindowHasEveryTabAndThePart1ControlsLaidOutAndHooked()
+        public void TheWindowHasEveryTabAndItsControlsLaidOutAndHooked()
         {
             using (Tool tool = new Tool())
             {
